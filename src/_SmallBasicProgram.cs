@@ -16,7 +16,7 @@ internal sealed class _SmallBasicProgram
     i = 1.0;
     // Runs for i = 1 through 11 inclusive, so eleven lines; line k sits at y = 10k with pen width
     // k, e.g. the last at y = 110, 11 wide.
-    while (Primitive.ConvertToBoolean((i <= 11.0)))
+    while (Primitive.ConvertToBoolean(i <= 11.0))
     {
       GraphicsWindow.PenWidth = i;
       GraphicsWindow.DrawLine(50.0, i * 10.0, 400.0, i * 10.0);
