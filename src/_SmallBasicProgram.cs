@@ -38,8 +38,4 @@ internal sealed class _SmallBasicProgram
     TextWindow.PauseIfVisible();
     Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
   }
-
-  public _SmallBasicProgram()
-  {
-  }
 }
